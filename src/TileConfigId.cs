@@ -1,0 +1,7 @@
+public enum TileConfigId {
+    Empty,
+    BentoBomb,
+    Pumpkin,
+    CandyCane,
+    EasterEgg
+}
